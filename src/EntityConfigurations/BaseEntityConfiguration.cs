@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using GALREVAN.WidgetMng.Entities.Interfaces;
+
+namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
+
+public partial class BaseEntityConfiguration<T> : IEntityTypeConfiguration<T>
+    where T : class
+{
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using GALREVAN.WidgetMng.Entities;
+
+namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
+
+internal partial class BasePageContentEntityConfiguration<T> : IEntityTypeConfiguration<T>
+    where T : BasePageContentEntity
+{
+}

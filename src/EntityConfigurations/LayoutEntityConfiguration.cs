@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using GALREVAN.WidgetMng.Entities;
+
+namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
+internal partial class LayoutEntityConfiguration : IEntityTypeConfiguration<LayoutEntity>
+{
+}

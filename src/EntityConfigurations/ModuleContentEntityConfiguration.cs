@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using GALREVAN.WidgetMng.Entities;
+
+namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
+
+internal partial class ModuleContentEntityConfiguration : BaseEntityConfiguration<ModuleContentEntity>, IEntityTypeConfiguration<ModuleContentEntity>
+{
+}
