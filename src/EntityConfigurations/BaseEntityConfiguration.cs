@@ -7,4 +7,8 @@ namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
 public partial class BaseEntityConfiguration<T> : IEntityTypeConfiguration<T>
     where T : class
 {
+    public virtual void Configure(EntityTypeBuilder<T> builder)
+    {
+        builder.HasKey(nameof(IEntity.Id));
+    }
 }

@@ -7,4 +7,8 @@ namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
 internal partial class BasePageContentEntityConfiguration<T> : IEntityTypeConfiguration<T>
     where T : BasePageContentEntity
 {
+    public virtual void Configure(EntityTypeBuilder<T> builder)
+    {
+        builder.HasKey(e => e.Id);
+    }
 }

@@ -5,4 +5,8 @@ using GALREVAN.WidgetMng.Entities;
 namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
 internal partial class LayoutEntityConfiguration : IEntityTypeConfiguration<LayoutEntity>
 {
+    public void Configure(EntityTypeBuilder<LayoutEntity> builder)
+    {
+        builder.HasKey(e => e.Id);
+    }
 }

@@ -6,4 +6,8 @@ namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
 
 internal partial class ModuleDefinitionEntityConfiguration : IEntityTypeConfiguration<ModuleDefinitionEntity>
 {
+    public void Configure(EntityTypeBuilder<ModuleDefinitionEntity> builder)
+    {
+        builder.HasKey(e => e.Id);
+    }
 }

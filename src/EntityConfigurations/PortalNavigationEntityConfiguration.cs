@@ -6,4 +6,8 @@ namespace GALREVAN.WidgetMng.Db.EntityConfigurations;
 
 internal partial class PortalNavigationEntityConfiguration : IEntityTypeConfiguration<PortalNavigationEntity>
 {
+    public void Configure(EntityTypeBuilder<PortalNavigationEntity> builder)
+    {
+        builder.HasKey(e => e.Id);
+    }
 }

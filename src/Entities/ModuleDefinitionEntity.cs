@@ -1,0 +1,8 @@
+using GALREVAN.WidgetMng.Entities.Interfaces;
+
+namespace GALREVAN.WidgetMng.Entities;
+
+public class ModuleDefinitionEntity : IEntity
+{
+    public int Id { get; set; }
+}

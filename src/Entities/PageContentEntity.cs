@@ -1,0 +1,5 @@
+namespace GALREVAN.WidgetMng.Entities;
+
+public class PageContentEntity : BasePageContentEntity
+{
+}
